@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,10 +50,10 @@ namespace 確率君
 			return Find(name).Text;
 		}
 
-		// Runs the action; a timer closes the message box that it opens and gives back the box's text.
-		private List<string> MessagesWhile(Action action)
+		// Runs the action; a timer closes the message box that it opens and gives back the box's text (null when none came).
+		private string MessageWhile(Action action)
 		{
-			List<string> messages = new List<string>();
+			string message = null;
 			Timer timer = new Timer();
 			timer.Interval = 100;
 			timer.Tick += delegate
@@ -64,14 +63,14 @@ namespace 確率君
 				{
 					timer.Stop();
 					// Mono's MessageBox form keeps its text in this field.
-					messages.Add((string) box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+					message = (string) box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
 					box.Close();
 				}
 			};
 			timer.Start();
 			action();
 			timer.Dispose();
-			return messages;
+			return message;
 		}
 
 		[Test]
@@ -115,7 +114,7 @@ namespace 確率君
 		{
 			Choose("kaijyou");
 			Type("suuji1", "21");
-			Assert.AreEqual(new[] { "！の計算では２０より大きい数字は計算できません" }, MessagesWhile(() => Press("Button2")));
+			Assert.AreEqual("！の計算では２０より大きい数字は計算できません", MessageWhile(() => Press("Button2")));
 			Assert.AreEqual("0", Text("suuji1"));
 			Assert.AreEqual("0", Text("kotae"));
 		}
@@ -163,9 +162,9 @@ namespace 確率君
 		[Test]
 		public void HelpExplainsTheMode()
 		{
-			Assert.AreEqual(new[] { "Ａ人の中からＢ人を選ぶ" }, MessagesWhile(() => Press("Button1")));
+			Assert.AreEqual("Ａ人の中からＢ人を選ぶ", MessageWhile(() => Press("Button1")));
 			Choose("denntaku");
-			Assert.AreEqual(new[] { "電卓機能" }, MessagesWhile(() => Press("Button1")));
+			Assert.AreEqual("電卓機能", MessageWhile(() => Press("Button1")));
 		}
 	}
 }
