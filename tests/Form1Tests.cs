@@ -85,6 +85,11 @@ namespace 確率君
 			Type("suuji2", "0");
 			Press("Button2");
 			Assert.AreEqual("0", Text("kotae"));
+
+			Type("suuji1", "15");
+			Type("suuji2", "13");
+			Press("Button2");
+			Assert.AreEqual("105", Text("kotae"));
 		}
 
 		[Test]
@@ -96,6 +101,11 @@ namespace 確率君
 			Press("Button2");
 			Assert.AreEqual("30", Text("kotae"));
 			Assert.AreEqual("P", Text("raberuC"));
+
+			Type("suuji1", "30");
+			Type("suuji2", "15");
+			Assert.AreEqual("数字が大きすぎて計算できません", MessageWhile(() => Press("Button2")));
+			Assert.AreEqual("0", Text("kotae"));
 		}
 
 		[Test]

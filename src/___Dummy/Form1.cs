@@ -449,115 +449,122 @@ namespace 確率君
 		{
 			this.kotae.Text = StringType.FromInteger(0);
 			long toukei2;
-			int touchusuu;
+			long touchusuu;
 			int toukei;
 			long toukei1;
-			int toukei3;
+			long toukei3;
 			int toukeir;
-			int indexr;
+			long indexr;
 			int index;
-			if (Conversion.Val(suuji1.Text) > 0 & Conversion.Val(suuji2.Text) > 0 | kaijyou.Checked == true)
+			try
 			{
-				if (Conversion.Val(suuji1.Text) > 0)
+				if (Conversion.Val(suuji1.Text) > 0 & Conversion.Val(suuji2.Text) > 0 | kaijyou.Checked == true)
 				{
-					if (20 < (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(suuji1.Text))
+					if (Conversion.Val(suuji1.Text) > 0)
 					{
-						keikoku = (keikoku + 1);
-					}
-					if (keikoku == 2)
-					{
-						Interaction.MsgBox("！の計算では２０より大きい数字は計算できません", MsgBoxStyle.Exclamation, null);
-						keikoku = (keikoku - 1);
-						suuji1.Text = StringType.FromInteger(0);
-					}
-					if (c.Checked == true)
-					{
-						toukei2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
-						toukei3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(suuji2.Text);
-						toukei = Convert.ToInt32(toukei2);
-						for (index = 2; index <= toukei3; index++)
+						if (20 < (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(suuji1.Text))
 						{
-							toukei = checked(toukei - 1);
-							toukei2 = checked(toukei2 * toukei);
+							keikoku = (keikoku + 1);
 						}
-						touchusuu = toukei3;
-						indexr = toukei3;
-						for (index = 2; index <= indexr; index++)
+						if (keikoku == 2)
 						{
-							touchusuu = checked(touchusuu - 1);
-							toukei3 = checked(toukei3 * touchusuu);
-						}
-						if (0 < toukei2 & 0 < toukei3)
-						{
-							toukei2 = Convert.ToInt64(Math.Round((double) toukei2 / toukei3));
-						}
-						if (0 < toukei3)
-						{
-							this.kotae.Text = StringType.FromLong(toukei2);
-							kotae3 = toukei2;
-						}
-						else
-						{
-							this.kotae.Text = StringType.FromInteger(0);
+							Interaction.MsgBox("！の計算では２０より大きい数字は計算できません", MsgBoxStyle.Exclamation, null);
 							keikoku = (keikoku - 1);
+							suuji1.Text = StringType.FromInteger(0);
 						}
-					}
-					else if (p.Checked == true)
-					{
-						toukei1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
-						toukei3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(suuji2.Text);
-						toukeir = Convert.ToInt32(toukei1);
-						for (index = 2; index <= toukei3; index++)
+						if (c.Checked == true)
 						{
-							toukeir = checked(toukeir - 1);
-							toukei1 = checked(toukei1 * toukeir);
+							toukei2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
+							toukei3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(suuji2.Text);
+							toukei = Convert.ToInt32(toukei2);
+							for (index = 2; index <= toukei3; index++)
+							{
+								toukei = checked(toukei - 1);
+								toukei2 = checked(toukei2 * toukei);
+							}
+							touchusuu = toukei3;
+							indexr = toukei3;
+							for (index = 2; index <= indexr; index++)
+							{
+								touchusuu = checked(touchusuu - 1);
+								toukei3 = checked(toukei3 * touchusuu);
+							}
+							if (0 < toukei2 & 0 < toukei3)
+							{
+								toukei2 = Convert.ToInt64(Math.Round((double) toukei2 / toukei3));
+							}
+							if (0 < toukei3)
+							{
+								this.kotae.Text = StringType.FromLong(toukei2);
+								kotae3 = toukei2;
+							}
+							else
+							{
+								this.kotae.Text = StringType.FromInteger(0);
+								keikoku = (keikoku - 1);
+							}
 						}
-						if (0 < toukei3)
+						else if (p.Checked == true)
 						{
+							toukei1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
+							toukei3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(suuji2.Text);
+							toukeir = Convert.ToInt32(toukei1);
+							for (index = 2; index <= toukei3; index++)
+							{
+								toukeir = checked(toukeir - 1);
+								toukei1 = checked(toukei1 * toukeir);
+							}
+							if (0 < toukei3)
+							{
+								this.kotae.Text = StringType.FromLong(toukei1);
+								kotae3 = toukei1;
+							}
+							else
+							{
+								this.kotae.Text = StringType.FromInteger(0);
+								keikoku = (keikoku - 1);
+							}
+						}
+						else if (kaijyou.Checked)
+						{
+							toukei1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
+							toukeir = Convert.ToInt32(toukei1);
+							indexr = Convert.ToInt32(toukei1);
+							for (index = 2; index <= indexr; index++)
+							{
+								toukeir = checked(toukeir - 1);
+								toukei1 = checked(toukei1 * toukeir);
+							}
 							this.kotae.Text = StringType.FromLong(toukei1);
 							kotae3 = toukei1;
 						}
-						else
-						{
-							this.kotae.Text = StringType.FromInteger(0);
-							keikoku = (keikoku - 1);
-						}
-					}
-					else if (kaijyou.Checked)
-					{
-						toukei1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
-						toukeir = Convert.ToInt32(toukei1);
-						indexr = Convert.ToInt32(toukei1);
-						for (index = 2; index <= indexr; index++)
-						{
-							toukeir = checked(toukeir - 1);
-							toukei1 = checked(toukei1 * toukeir);
-						}
-						this.kotae.Text = StringType.FromLong(toukei1);
-						kotae3 = toukei1;
 					}
 				}
+				if (purasu1 == 0 & mainasu1 == 0 & kakeru1 == 0 & waru1 == 0)
+				{
+					kotae2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(kotae.Text);
+					kotae4 = (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
+				}
+				if (purasu1 == 1)
+				{
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 + (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+				}
+				else if (mainasu1 == 1)
+				{
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 - (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+				}
+				else if (kakeru1 == 1)
+				{
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 * (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+				}
+				else if (waru1 == 1)
+				{
+					kotae4 = kotae4 / (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
+				}
 			}
-			if (purasu1 == 0 & mainasu1 == 0 & kakeru1 == 0 & waru1 == 0)
+			catch (OverflowException)
 			{
-				kotae2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(kotae.Text);
-				kotae4 = (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
-			}
-			if (purasu1 == 1)
-			{
-				kotae2 = Convert.ToInt64(Math.Round(kotae2 + (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
-			}
-			else if (mainasu1 == 1)
-			{
-				kotae2 = Convert.ToInt64(Math.Round(kotae2 - (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
-			}
-			else if (kakeru1 == 1)
-			{
-				kotae2 = Convert.ToInt64(Math.Round(kotae2 * (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
-			}
-			else if (waru1 == 1)
-			{
-				kotae4 = kotae4 / (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
+				Interaction.MsgBox("数字が大きすぎて計算できません", MsgBoxStyle.Exclamation, null);
 			}
 		}
 
