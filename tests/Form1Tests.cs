@@ -90,6 +90,13 @@ namespace 確率君
 			Type("suuji2", "13");
 			Press("Button2");
 			Assert.AreEqual("105", Text("kotae"));
+
+			// Over 20 is no limit here, however often it is computed; a unit after the number is no fault.
+			Type("suuji1", "25人");
+			Type("suuji2", "3人");
+			Press("Button2");
+			Assert.IsNull(MessageWhile(() => Press("Button2")));
+			Assert.AreEqual(new[] { "25人", "2300" }, new[] { Text("suuji1"), Text("kotae") });
 		}
 
 		[Test]

@@ -462,7 +462,7 @@ namespace 確率君
 				{
 					if (Conversion.Val(suuji1.Text) > 0)
 					{
-						if (20 < (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(suuji1.Text))
+						if (kaijyou.Checked == true & 20 < Conversion.Val(suuji1.Text))
 						{
 							keikoku = (keikoku + 1);
 						}
@@ -474,8 +474,8 @@ namespace 確率君
 						}
 						if (c.Checked == true)
 						{
-							toukei2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
-							toukei3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(suuji2.Text);
+							toukei2 = Convert.ToInt64(Conversion.Val(suuji1.Text));
+							toukei3 = Convert.ToInt32(Conversion.Val(suuji2.Text));
 							toukei = Convert.ToInt32(toukei2);
 							for (index = 2; index <= toukei3; index++)
 							{
@@ -506,8 +506,8 @@ namespace 確率君
 						}
 						else if (p.Checked == true)
 						{
-							toukei1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
-							toukei3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(suuji2.Text);
+							toukei1 = Convert.ToInt64(Conversion.Val(suuji1.Text));
+							toukei3 = Convert.ToInt32(Conversion.Val(suuji2.Text));
 							toukeir = Convert.ToInt32(toukei1);
 							for (index = 2; index <= toukei3; index++)
 							{
@@ -527,7 +527,7 @@ namespace 確率君
 						}
 						else if (kaijyou.Checked)
 						{
-							toukei1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(suuji1.Text);
+							toukei1 = Convert.ToInt64(Conversion.Val(suuji1.Text));
 							toukeir = Convert.ToInt32(toukei1);
 							indexr = Convert.ToInt32(toukei1);
 							for (index = 2; index <= indexr; index++)
@@ -585,7 +585,7 @@ namespace 確率君
 			{
 				if (Conversion.Val(kotae.Text) != 0)
 				{
-					kotae2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(kotae.Text);
+					kotae2 = Convert.ToInt64(Conversion.Val(kotae.Text));
 				}
 				purasu1 = 1;
 				mainasu1 = 0;
@@ -608,7 +608,7 @@ namespace 確率君
 			{
 				if (Conversion.Val(kotae.Text) != 0)
 				{
-					kotae2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(kotae.Text);
+					kotae2 = Convert.ToInt64(Conversion.Val(kotae.Text));
 				}
 				purasu1 = 0;
 				mainasu1 = 1;
@@ -631,7 +631,7 @@ namespace 確率君
 			{
 				if (Conversion.Val(kotae.Text) != 0)
 				{
-					kotae2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(kotae.Text);
+					kotae2 = Convert.ToInt64(Conversion.Val(kotae.Text));
 				}
 				purasu1 = 0;
 				mainasu1 = 0;
@@ -654,7 +654,7 @@ namespace 確率君
 			{
 				if (Conversion.Val(kotae.Text) != 0)
 				{
-					kotae4 = (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
+					kotae4 = Conversion.Val(kotae.Text);
 				}
 				purasu1 = 0;
 				mainasu1 = 0;
@@ -678,19 +678,19 @@ namespace 確率君
 			{
 				if (purasu1 == 1)
 				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 + (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 + Conversion.Val(kotae.Text)));
 				}
 				else if (mainasu1 == 1)
 				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 - (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 - Conversion.Val(kotae.Text)));
 				}
 				else if (kakeru1 == 1)
 				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 * (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 * Conversion.Val(kotae.Text)));
 				}
 				else if (waru1 == 1 & kotae4 > 0)
 				{
-					kotae4 = kotae4 / (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
+					kotae4 = kotae4 / Conversion.Val(kotae.Text);
 				}
 			}
 			kotae.Text = StringType.FromLong(kotae2);
