@@ -28,7 +28,7 @@ namespace Microsoft.VisualBasic
 		public static double Val(string InputStr)
 		{
 			string text = Regex.Replace(InputStr ?? "", @"\s", "");
-			Match number = Regex.Match(text, @"^[+-]?(\d+\.?\d*|\.\d+)([eE][+-]?\d+)?");
+			Match number = Regex.Match(text, @"^[+-]?([0-9]+\.?[0-9]*|\.[0-9]+)([eE][+-]?[0-9]+)?");
 			return number.Success ? double.Parse(number.Value, CultureInfo.InvariantCulture) : 0;
 		}
 	}
