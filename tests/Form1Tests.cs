@@ -174,6 +174,12 @@ namespace 確率君
 			Type("kotae", "2");
 			Press("wa");
 			Assert.AreEqual("3.5", Text("kotae"));
+
+			Type("kotae", "-8個");
+			Press("waru");
+			Type("kotae", "2個");
+			Press("wa");
+			Assert.AreEqual("-4", Text("kotae"));
 		}
 
 		[Test]

@@ -688,7 +688,7 @@ namespace 確率君
 				{
 					kotae2 = Convert.ToInt64(Math.Round(kotae2 * Conversion.Val(kotae.Text)));
 				}
-				else if (waru1 == 1 & kotae4 > 0)
+				else if (waru1 == 1 & kotae4 != 0)
 				{
 					kotae4 = kotae4 / Conversion.Val(kotae.Text);
 				}
