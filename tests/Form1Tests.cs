@@ -68,8 +68,14 @@ namespace 確率君
 				}
 			};
 			timer.Start();
-			action();
-			timer.Dispose();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Dispose();
+			}
 			return message;
 		}
 
@@ -180,6 +186,11 @@ namespace 確率君
 			Type("kotae", "2個");
 			Press("wa");
 			Assert.AreEqual("-4", Text("kotae"));
+
+			Type("kotae", "10000000000");
+			Press("kakeru");
+			Type("kotae", "10000000000");
+			Assert.AreEqual("数字が大きすぎて計算できません", MessageWhile(() => Press("wa")));
 		}
 
 		[Test]

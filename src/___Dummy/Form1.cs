@@ -666,43 +666,50 @@ namespace 確率君
 
 		private void wa_Click(object eventSender, System.EventArgs eventArgs)
 		{
-			if (denntaku.Checked != true)
+			try
 			{
+				if (denntaku.Checked != true)
+				{
+					kotae.Text = StringType.FromLong(kotae2);
+					if (waru1 == 1)
+					{
+						kotae.Text = StringType.FromDouble(kotae4);
+					}
+				}
+				if (denntaku.Checked == true)
+				{
+					if (purasu1 == 1)
+					{
+						kotae2 = Convert.ToInt64(Math.Round(kotae2 + Conversion.Val(kotae.Text)));
+					}
+					else if (mainasu1 == 1)
+					{
+						kotae2 = Convert.ToInt64(Math.Round(kotae2 - Conversion.Val(kotae.Text)));
+					}
+					else if (kakeru1 == 1)
+					{
+						kotae2 = Convert.ToInt64(Math.Round(kotae2 * Conversion.Val(kotae.Text)));
+					}
+					else if (waru1 == 1 & kotae4 != 0)
+					{
+						kotae4 = kotae4 / Conversion.Val(kotae.Text);
+					}
+				}
 				kotae.Text = StringType.FromLong(kotae2);
 				if (waru1 == 1)
 				{
 					kotae.Text = StringType.FromDouble(kotae4);
 				}
+				kotae2 = 0;
+				waru1 = 0;
+				purasu1 = 0;
+				mainasu1 = 0;
+				kakeru1 = 0;
 			}
-			if (denntaku.Checked == true)
+			catch (OverflowException)
 			{
-				if (purasu1 == 1)
-				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 + Conversion.Val(kotae.Text)));
-				}
-				else if (mainasu1 == 1)
-				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 - Conversion.Val(kotae.Text)));
-				}
-				else if (kakeru1 == 1)
-				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 * Conversion.Val(kotae.Text)));
-				}
-				else if (waru1 == 1 & kotae4 != 0)
-				{
-					kotae4 = kotae4 / Conversion.Val(kotae.Text);
-				}
+				Interaction.MsgBox("数字が大きすぎて計算できません", MsgBoxStyle.Exclamation, null);
 			}
-			kotae.Text = StringType.FromLong(kotae2);
-			if (waru1 == 1)
-			{
-				kotae.Text = StringType.FromDouble(kotae4);
-			}
-			kotae2 = 0;
-			waru1 = 0;
-			purasu1 = 0;
-			mainasu1 = 0;
-			kakeru1 = 0;
 
 
 		}
