@@ -57,11 +57,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			}
 			return checked((long) Math.Round(ToDouble(Value)));
 		}
-
-		public static int ToInteger(string Value)
-		{
-			return checked((int) ToLong(Value));
-		}
 	}
 
 	public static class StringType
