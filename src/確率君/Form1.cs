@@ -100,10 +100,10 @@ namespace 確率君
 			set
 			{
 				if (_denntaku != null)
-					_denntaku.CheckedChanged -= RadioButton1_CheckedChanged;
+					_denntaku.CheckedChanged -= denntaku_CheckedChanged;
 				_denntaku = value;
 				if (_denntaku != null)
-					_denntaku.CheckedChanged += RadioButton1_CheckedChanged;
+					_denntaku.CheckedChanged += denntaku_CheckedChanged;
 			}
 		}
 		private int keikoku;
@@ -127,10 +127,10 @@ namespace 確率君
 			set
 			{
 				if (_raberusuuji1 != null)
-					_raberusuuji1.Click -= Label3_Click;
+					_raberusuuji1.Click -= raberusuuji1_Click;
 				_raberusuuji1 = value;
 				if (_raberusuuji1 != null)
-					_raberusuuji1.Click += Label3_Click;
+					_raberusuuji1.Click += raberusuuji1_Click;
 			}
 		}
 		internal System.Windows.Forms.Label _raberusuuji2;
@@ -181,10 +181,10 @@ namespace 確率君
 			set
 			{
 				if (_raberu2 != null)
-					_raberu2.Click -= Label2_Click;
+					_raberu2.Click -= raberu2_Click;
 				_raberu2 = value;
 				if (_raberu2 != null)
-					_raberu2.Click += Label2_Click;
+					_raberu2.Click += raberu2_Click;
 			}
 		}
 		internal System.Windows.Forms.Label _raberuC;
@@ -374,7 +374,7 @@ namespace 確率君
 
 
 
-		private void Label3_Click(object eventSender, System.EventArgs eventArgs)
+		private void raberusuuji1_Click(object eventSender, System.EventArgs eventArgs)
 		{
 
 
@@ -395,7 +395,7 @@ namespace 確率君
 
 
 
-		private void Label2_Click(object eventSender, System.EventArgs eventArgs)
+		private void raberu2_Click(object eventSender, System.EventArgs eventArgs)
 		{
 		}
 
@@ -714,7 +714,7 @@ namespace 確率君
 
 		}
 
-		private void RadioButton1_CheckedChanged(object eventSender, System.EventArgs eventArgs)
+		private void denntaku_CheckedChanged(object eventSender, System.EventArgs eventArgs)
 		{
 			if (denntaku.Checked == true)
 			{
