@@ -542,24 +542,24 @@ namespace 確率君
 				}
 				if (purasu1 == 0 & mainasu1 == 0 & kakeru1 == 0 & waru1 == 0)
 				{
-					kotae2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(kotae.Text);
-					kotae4 = (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
+					kotae2 = Conversions.ToLong(kotae.Text);
+					kotae4 = Conversions.ToDouble(kotae.Text);
 				}
 				if (purasu1 == 1)
 				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 + (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 + Conversions.ToDouble(kotae.Text)));
 				}
 				else if (mainasu1 == 1)
 				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 - (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 - Conversions.ToDouble(kotae.Text)));
 				}
 				else if (kakeru1 == 1)
 				{
-					kotae2 = Convert.ToInt64(Math.Round(kotae2 * (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text)));
+					kotae2 = Convert.ToInt64(Math.Round(kotae2 * Conversions.ToDouble(kotae.Text)));
 				}
 				else if (waru1 == 1)
 				{
-					kotae4 = kotae4 / (double) Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(kotae.Text);
+					kotae4 = kotae4 / Conversions.ToDouble(kotae.Text);
 				}
 			}
 			catch (OverflowException)
