@@ -447,7 +447,7 @@ namespace 確率君
 
 		private void Button2_Click(object eventSender, System.EventArgs eventArgs)
 		{
-			this.kotae.Text = StringType.FromInteger(0);
+			this.kotae.Text = "0";
 			long toukei2;
 			long touchusuu;
 			int toukei;
@@ -470,7 +470,7 @@ namespace 確率君
 						{
 							Interaction.MsgBox("！の計算では２０より大きい数字は計算できません", MsgBoxStyle.Exclamation, null);
 							keikoku = (keikoku - 1);
-							suuji1.Text = StringType.FromInteger(0);
+							suuji1.Text = "0";
 						}
 						if (c.Checked == true)
 						{
@@ -495,12 +495,12 @@ namespace 確率君
 							}
 							if (0 < toukei3)
 							{
-								this.kotae.Text = StringType.FromLong(toukei2);
+								this.kotae.Text = toukei2.ToString();
 								kotae3 = toukei2;
 							}
 							else
 							{
-								this.kotae.Text = StringType.FromInteger(0);
+								this.kotae.Text = "0";
 								keikoku = (keikoku - 1);
 							}
 						}
@@ -516,12 +516,12 @@ namespace 確率君
 							}
 							if (0 < toukei3)
 							{
-								this.kotae.Text = StringType.FromLong(toukei1);
+								this.kotae.Text = toukei1.ToString();
 								kotae3 = toukei1;
 							}
 							else
 							{
-								this.kotae.Text = StringType.FromInteger(0);
+								this.kotae.Text = "0";
 								keikoku = (keikoku - 1);
 							}
 						}
@@ -535,7 +535,7 @@ namespace 確率君
 								toukeir = checked(toukeir - 1);
 								toukei1 = checked(toukei1 * toukeir);
 							}
-							this.kotae.Text = StringType.FromLong(toukei1);
+							this.kotae.Text = toukei1.ToString();
 							kotae3 = toukei1;
 						}
 					}
@@ -591,7 +591,7 @@ namespace 確率君
 				mainasu1 = 0;
 				kakeru1 = 0;
 				waru1 = 0;
-				kotae.Text = StringType.FromInteger(0);
+				kotae.Text = "0";
 			}
 		}
 
@@ -614,7 +614,7 @@ namespace 確率君
 				mainasu1 = 1;
 				kakeru1 = 0;
 				waru1 = 0;
-				kotae.Text = StringType.FromInteger(0);
+				kotae.Text = "0";
 			}
 		}
 
@@ -637,7 +637,7 @@ namespace 確率君
 				mainasu1 = 0;
 				kakeru1 = 1;
 				waru1 = 0;
-				kotae.Text = StringType.FromInteger(0);
+				kotae.Text = "0";
 			}
 		}
 
@@ -660,7 +660,7 @@ namespace 確率君
 				mainasu1 = 0;
 				kakeru1 = 0;
 				waru1 = 1;
-				kotae.Text = StringType.FromInteger(0);
+				kotae.Text = "0";
 			}
 		}
 
@@ -670,10 +670,10 @@ namespace 確率君
 			{
 				if (denntaku.Checked != true)
 				{
-					kotae.Text = StringType.FromLong(kotae2);
+					kotae.Text = kotae2.ToString();
 					if (waru1 == 1)
 					{
-						kotae.Text = StringType.FromDouble(kotae4);
+						kotae.Text = kotae4.ToString();
 					}
 				}
 				if (denntaku.Checked == true)
@@ -695,10 +695,10 @@ namespace 確率君
 						kotae4 = kotae4 / Conversion.Val(kotae.Text);
 					}
 				}
-				kotae.Text = StringType.FromLong(kotae2);
+				kotae.Text = kotae2.ToString();
 				if (waru1 == 1)
 				{
-					kotae.Text = StringType.FromDouble(kotae4);
+					kotae.Text = kotae4.ToString();
 				}
 				kotae2 = 0;
 				waru1 = 0;

@@ -58,22 +58,4 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return checked((long) Math.Round(ToDouble(Value)));
 		}
 	}
-
-	public static class StringType
-	{
-		public static string FromInteger(int Value)
-		{
-			return Value.ToString();
-		}
-
-		public static string FromLong(long Value)
-		{
-			return Value.ToString();
-		}
-
-		public static string FromDouble(double Value)
-		{
-			return Value.ToString();
-		}
-	}
 }
