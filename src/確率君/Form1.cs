@@ -464,12 +464,12 @@ namespace 確率君
 					{
 						if (kaijyou.Checked == true & 20 < Conversion.Val(suuji1.Text))
 						{
-							keikoku = (keikoku + 1);
+							keikoku = keikoku + 1;
 						}
 						if (keikoku == 2)
 						{
 							Interaction.MsgBox("！の計算では２０より大きい数字は計算できません", MsgBoxStyle.Exclamation, null);
-							keikoku = (keikoku - 1);
+							keikoku = keikoku - 1;
 							suuji1.Text = "0";
 						}
 						if (c.Checked == true)
@@ -501,7 +501,7 @@ namespace 確率君
 							else
 							{
 								this.kotae.Text = "0";
-								keikoku = (keikoku - 1);
+								keikoku = keikoku - 1;
 							}
 						}
 						else if (p.Checked == true)
@@ -522,7 +522,7 @@ namespace 確率君
 							else
 							{
 								this.kotae.Text = "0";
-								keikoku = (keikoku - 1);
+								keikoku = keikoku - 1;
 							}
 						}
 						else if (kaijyou.Checked)
